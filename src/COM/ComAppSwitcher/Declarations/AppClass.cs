@@ -295,5 +295,31 @@ namespace ObneTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(341)]
         public virtual extern void StopStoring();
+
+        public virtual extern event IAppEvents_OnGetDataEventHandler OnGetData;
+
+        public virtual extern event IAppEvents_OnStartStoringEventHandler OnStartStoring;
+
+        public virtual extern event IAppEvents_OnStopStoringEventHandler OnStopStoring;
+
+        public virtual extern event IAppEvents_OnTriggerEventHandler OnTrigger;
+
+        public virtual extern event IAppEvents_OnExceptionEventHandler OnException;
+
+        public virtual extern event IAppEvents_OnTriggerStopEventHandler OnTriggerStop;
+
+        public virtual extern event IAppEvents_OnAlarmEventHandler OnAlarm;
+
+        public virtual extern event IAppEvents_OnExitEventHandler OnExit;
+
+        public virtual extern event IAppEvents_OnEventEventHandler OnEvent;
+
+        public virtual extern event IAppEvents_OnDataLostEventHandler OnDataLost;
+
+        public virtual extern event IAppEvents_OnGetTimeEventHandler OnGetTime;
+
+        public virtual extern event IAppEvents_OnMessageBoxEventHandler OnMessageBox;
+
+        public virtual extern event IAppEvents_OnProgressEventHandler OnProgress;
     }
 }
