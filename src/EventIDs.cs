@@ -1,0 +1,82 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace ObneTro
+{
+
+	/// <summary>
+	/// Enumeration EventIDs 
+	/// </summary>
+	[Guid("9F3F5561-398E-4916-B71E-EEFC0AEFED88")]
+	public enum EventIDs
+	{
+		evOnInitiateAcq = 100,
+		evOnAlarmEx = 101,
+		evOnGetSampleRates = 102,
+		evOnSetSampleRate = 103,
+		evOnInitiateSetup = 104,
+		evOnInitiateHardware = 105,
+		evHasAbsoluteClock = 106,
+		evOnCheckSampleRate = 107,
+		evOnUpdateXML = 108,
+		evIsMasterClock = 109,
+		evShowAnalysisFrame = 110,
+		evUpdateAnalysisFrame = 111,
+		evRepaintAnalysisFrame = 112,
+		evHideAnalysisFrame = 113,
+		evResizeAnalysisFrame = 114,
+		evStartAnalysis = 115,
+		evStopAnalysis = 116,
+		evCalculateAnalysis = 117,
+		evPrepareAnalysis = 118,
+		evAfterLoadFile = 119,
+		evPreInitiate = 120,
+		evOnUpdateHWXML = 121,
+		evGetIndexLevelName = 122,
+		evGetInputGroups = 123,
+		evGetReplayMode = 124,
+		evSetRegistrationHelper = 125,
+		evSetDWVersion = 126,
+		evNewDataFileCreated = 127,
+		evGetStartErrorParams = 128,
+		evEstablishConnections = 129,
+		evEnterHardwareSetup = 130,
+		evChannelRemoved = 131,
+		evGetDisabledChannels = 132,
+		evOnEnterPluginSetupScreen = 133,
+		evOnLeavePluginSetupScreen = 134,
+		evGetFreeCode = 135,
+		evGetMaxCalcDelay = 136,
+		evOnPrepareAcq = 137,
+		evFileStoringFinished = 138,
+		evEnableZero = 139,
+		evOnSetZero = 140,
+		evOnClearData = 141,
+		evHasDisplayTemplate = 142,
+		evUpdateDisplayTemplate = 143,
+		evOnChannelValueChanged = 144,
+		evOnChannelEnabled = 145,
+		evChangeIndex = 146,
+		evGetDisplayName = 147,
+		evOnBeforeGetData = 148,
+		evReadBuildInLicense = 149,
+		evWriteBuildInLicense = 150,
+		evSupportsBuildInLicense = 151,
+		evSampleRateChanged = 152,
+		evIsFullOfflineCalc = 153,
+		evOnEnterAnalysisPluginSetupScreen = 154,
+		evOnLeaveAnalysisPluginSetupScreen = 155,
+		evGetDataStarted = 156,
+		evResizeHWFrame = 157,
+		evOnUpdateDwXML = 158,
+		evOnUpdateDwHWXML = 159,
+		evNeedsCalcSingleValue = 160,
+		evOnEnterAnalysisMode = 161,
+		evOnEnterMeasureMode = 162,
+		evClearCalc = 163,
+		evStopCalc = 164,
+		evUpdatePermissions = 165,
+		evNeedsUpdateSetup = 166,
+	}
+}
