@@ -4,47 +4,6 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("01C5E234-C56D-4FA3-8C77-E1AD0484790D"), TypeLibType((short) 0x1040)]
-    public interface IAmplChainList : System.Collections.IEnumerable
-    {
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-        new System.Collections.IEnumerator GetEnumerator();
-
-        [DispId(0)]
-        IAmplChain this[[In] int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
-
-        [DispId(0xc9)]
-        int Count { [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)] get; }
-    }
-
-    [ComImport, TypeLibType((short) 0x1040), Guid("40AADAED-BCC1-4134-B154-DE6E016DE703")]
-    public interface IAmplInterface
-    {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
-        int IOControl([In] int IOCode, [In, MarshalAs(UnmanagedType.Struct)] object InParam, [MarshalAs(UnmanagedType.Struct)] out object OutParam);
-
-        [DispId(0xc9)]
-        IAmplChainList ChainList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-
-        [DispId(0xca)]
-        IAmplInterface SubInterface { [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-    }
-
-    [Guid("2E02870E-2B86-40BE-BAD3-1FF6FF4D03C9"), TypeLibType((short) 0x1040), ComImport]
-    public interface IAmplInterfaces
-    {
-        [DispId(0xc9)]
-        IAmplInterface MainInterface { [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-    }
-
-    [TypeLibType((short) 0x1040), Guid("39F60BB4-26EB-47C1-884A-D10114FA06E7"), ComImport]
-    public interface IAmplifier
-    {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
-        int IOControl([In] int IOCode, [MarshalAs(UnmanagedType.Struct), In] object InParam, [MarshalAs(UnmanagedType.Struct)] out object OutParam);
-    }
-
     [TypeLibType((short) 0x1040), Guid("82D0CAB4-6B17-4810-BA3F-06C235E76366"), ComImport]
     public interface IApp
     {
