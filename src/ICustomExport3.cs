@@ -1,0 +1,14 @@
+namespace ObneTro
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("947BF399-9EF8-4417-A5C0-D5CCD79A0B14"), TypeLibType((short) 0x40), InterfaceType((short) 1)]
+    public interface ICustomExport3
+    {
+        [return: MarshalAs(UnmanagedType.Error)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]
+        int OnEvent([In] CustomExpEventIDs EventIDs, [In, MarshalAs(UnmanagedType.Struct)] object InParam, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object OutParam);
+    }
+}
