@@ -10,7 +10,6 @@ namespace ObneTro {
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			Guid eventsGuid = new Guid(new byte[]
 			{
 				103,
@@ -30,8 +29,7 @@ namespace ObneTro {
 				76,
 				68
 			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public event IAppEvents_OnGetDataEventHandler OnGetData
@@ -47,9 +45,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnGetDataDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -123,9 +119,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnStartStoringDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -199,9 +193,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnStopStoringDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -260,9 +252,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnTriggerDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -336,9 +326,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnExceptionDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -412,9 +400,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnTriggerStopDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -488,9 +474,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnAlarmDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -564,9 +548,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnExitDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -640,9 +622,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnEventDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -716,9 +696,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnDataLostDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -792,9 +770,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnGetTimeDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -868,9 +844,7 @@ namespace ObneTro {
 						Init();
 					}
 					IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnMessageBoxDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -942,9 +916,7 @@ namespace ObneTro {
 	                    Init();
 	                }
 	                IAppEvents_SinkHelper sinkHelper = new IAppEvents_SinkHelper();
-	                int cookie = 0;
-	                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-	                sinkHelper.m_dwCookie = cookie;
+	                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_OnProgressDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
