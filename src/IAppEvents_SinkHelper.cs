@@ -44,35 +44,35 @@ namespace ObneTro {
 				return;
 			}
 		}
-		public void OnTrigger(int a, int b, double c)
+		public void OnTrigger(int Mid, int Dir, double Time)
 		{
 			if (m_OnTriggerDelegate != null)
 			{
-				m_OnTriggerDelegate(a, b, c);
+				m_OnTriggerDelegate(Mid, Dir, Time);
 				return;
 			}
 		}
-		public void OnException(string a)
+		public void OnException(string Str)
 		{
 			if (m_OnExceptionDelegate != null)
 			{
-				m_OnExceptionDelegate(a);
+				m_OnExceptionDelegate(Str);
 				return;
 			}
 		}
-		public void OnTriggerStop(int a, int b, double c)
+		public void OnTriggerStop(int Mid, int Dir, double Time)
 		{
 			if (m_OnTriggerStopDelegate != null)
 			{
-				m_OnTriggerStopDelegate(a, b, c);
+				m_OnTriggerStopDelegate(Mid, Dir, Time);
 				return;
 			}
 		}
-		public void OnAlarm(int a, bool b)
+		public void OnAlarm(int CondIndex, bool Status)
 		{
 			if (m_OnAlarmDelegate != null)
 			{
-				m_OnAlarmDelegate(a, b);
+				m_OnAlarmDelegate(CondIndex, Status);
 				return;
 			}
 		}
@@ -84,11 +84,11 @@ namespace ObneTro {
 				return;
 			}
 		}
-		public void OnEvent(EventReason a, object b)
+		public void OnEvent(EventReason Reason, object Param)
 		{
 			if (m_OnEventDelegate != null)
 			{
-				m_OnEventDelegate(a, b);
+				m_OnEventDelegate(Reason, Param);
 				return;
 			}
 		}
@@ -100,27 +100,27 @@ namespace ObneTro {
 				return;
 			}
 		}
-		public void OnGetTime(ref int a, ref int b)
+		public void OnGetTime(ref int TimeLo, ref int TimeHi)
 		{
 			if (m_OnGetTimeDelegate != null)
 			{
-				m_OnGetTimeDelegate(ref a, ref b);
+				m_OnGetTimeDelegate(ref TimeLo, ref TimeHi);
 				return;
 			}
 		}
-		public void OnMessageBox(string a, string b, int c, ref int d)
+		public void OnMessageBox(string Tex, string Caption, int MsgType, ref int Result)
 		{
 			if (m_OnMessageBoxDelegate != null)
 			{
-				m_OnMessageBoxDelegate(a, b, c, ref d);
+				m_OnMessageBoxDelegate(Tex, Caption, MsgType, ref Result);
 				return;
 			}
 		}
-		public void OnProgress(int a)
+		public void OnProgress(int PercentDone)
 		{
 			if (m_OnProgressDelegate != null)
 			{
-				m_OnProgressDelegate(a);
+				m_OnProgressDelegate(PercentDone);
 				return;
 			}
 		}
