@@ -7,8 +7,8 @@ namespace ObneTro
     [ComImport]
     [ComSourceInterfaces("ObneTro.IAppEvents\0\0")]
     [Guid("58A7D77D-64F1-4DB8-A6CB-F2B4CAB84056")]
-    [ClassInterface((short)0)]
-    [TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AppClass :
         IApp,
         App,

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("01C5E234-C56D-4FA3-8C77-E1AD0484790D"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("01C5E234-C56D-4FA3-8C77-E1AD0484790D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAmplChainList : System.Collections.IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

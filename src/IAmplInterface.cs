@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("40AADAED-BCC1-4134-B154-DE6E016DE703")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("40AADAED-BCC1-4134-B154-DE6E016DE703")]
     public interface IAmplInterface
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("39F60BB4-26EB-47C1-884A-D10114FA06E7"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("39F60BB4-26EB-47C1-884A-D10114FA06E7"), ComImport]
     public interface IAmplifier
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("82D0CAB4-6B17-4810-BA3F-06C235E76366"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("82D0CAB4-6B17-4810-BA3F-06C235E76366"), ComImport]
     public interface IApp
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]

@@ -6,8 +6,8 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("C15BAB67-52BB-4664-8C9D-E8CC1A1A4C44")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAppEvents {
         
         [PreserveSig()]

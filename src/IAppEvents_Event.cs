@@ -4,7 +4,7 @@ namespace ObneTro {
     
     [ComVisible(false)]
     [ComEventInterface(typeof(IAppEvents), typeof(IAppEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IAppEvents_Event {
         
         event IAppEvents_OnGetDataEventHandler OnGetData;

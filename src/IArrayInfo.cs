@@ -6,7 +6,7 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("0DB0148A-639A-4ADC-B781-213B14F1F9EF")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IArrayInfo {
         
         [System.Runtime.CompilerServices.IndexerName("AxisDef")]

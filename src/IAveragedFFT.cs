@@ -6,7 +6,7 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("82D459FE-BC05-4FF2-8597-74BB45010608")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAveragedFFT {
         
         [DispId(204)]

@@ -6,7 +6,7 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("7A49908D-487A-4F85-96F2-D53B745E91CF")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisDef {
         
         [DispId(201)]

@@ -6,7 +6,7 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("0850B5B8-80C8-41A5-A34D-04ADFE00A000")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAxisViewInfo {
         
         [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("1D49DA44-D8EE-4CD7-8B62-DD4E7B523B8E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICAN : System.Collections.IEnumerable {
         
         [DispId(201)]

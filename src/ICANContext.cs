@@ -6,8 +6,8 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("6DD0E754-22AB-4687-8FD4-28D9475CD02C")]
-    [TypeLibType(64)]
-    [InterfaceType(1)]
+    [TypeLibType(TypeLibTypeFlags.FDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICANContext {
         
         [System.Runtime.CompilerServices.IndexerName("Ports")]

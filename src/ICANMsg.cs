@@ -6,8 +6,8 @@ namespace ObneTro {
     
     [ComImport()]
     [Guid("1D828C6F-8559-4000-84B1-570451541753")]
-    [TypeLibType(64)]
-    [InterfaceType(1)]
+    [TypeLibType(TypeLibTypeFlags.FDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICANMsg {
         
         [DispId(101)]

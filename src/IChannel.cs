@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 4160), Guid("CAE48A7C-581E-4C0B-AE4F-7A2EB89C0DFF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CAE48A7C-581E-4C0B-AE4F-7A2EB89C0DFF")]
     public interface IChannel
     {
         [IndexerName("IBValues"), DispId(0xc9)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("3A2B361A-EE1B-4CEB-9848-2C0982BCAC7F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("3A2B361A-EE1B-4CEB-9848-2C0982BCAC7F")]
     public interface ICustomDAQ
     {
         [DispId(0x65)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x40), InterfaceType((short) 1), Guid("062C4672-B1C5-43FA-8C77-62C1DCB928F0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("062C4672-B1C5-43FA-8C77-62C1DCB928F0")]
     public interface ICustomDAQ2
     {
         [return: MarshalAs(UnmanagedType.Error)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("66C046AB-0518-453D-9E52-06340574A1C2"), InterfaceType((short) 1), TypeLibType((short) 0x100)]
+    [ComImport, Guid("66C046AB-0518-453D-9E52-06340574A1C2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ICustomExport
     {
         [DispId(0xc9)]

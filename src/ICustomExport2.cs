@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("6B0B2596-BC6B-4C04-8155-ED285696DA7D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("6B0B2596-BC6B-4C04-8155-ED285696DA7D")]
     public interface ICustomExport2 : ICustomExport
     {
         [DispId(0xc9)]

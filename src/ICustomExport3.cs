@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("947BF399-9EF8-4417-A5C0-D5CCD79A0B14"), TypeLibType((short) 0x40), InterfaceType((short) 1)]
+    [ComImport, Guid("947BF399-9EF8-4417-A5C0-D5CCD79A0B14"), TypeLibType(TypeLibTypeFlags.FDual), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICustomExport3
     {
         [return: MarshalAs(UnmanagedType.Error)]

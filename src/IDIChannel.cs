@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [Guid("1A6EFDAC-300E-40D7-8A4E-0F4C370993DD"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("1A6EFDAC-300E-40D7-8A4E-0F4C370993DD"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDIChannel
     {
         [DispId(0xc9)]

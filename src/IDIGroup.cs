@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [TypeLibType((short) 0x1040), Guid("A727CF4A-FBAF-45F6-BC6A-8A58E05AEB3F"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A727CF4A-FBAF-45F6-BC6A-8A58E05AEB3F"), ComImport]
     public interface IDIGroup : System.Collections.IEnumerable
     {
         [DispId(0xc9)]

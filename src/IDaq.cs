@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [Guid("AA2E8A89-AADD-4B5F-81B9-D9F76BF35C2A"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("AA2E8A89-AADD-4B5F-81B9-D9F76BF35C2A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDaq
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)][return: MarshalAs(UnmanagedType.BStr)]

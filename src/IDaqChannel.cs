@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("158B5C24-CF4D-4EDF-B2C8-68D46A5CD676")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("158B5C24-CF4D-4EDF-B2C8-68D46A5CD676")]
     public interface IDaqChannel
     {
         [DispId(0x12d)]

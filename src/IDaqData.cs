@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [ComImport, Guid("129FC1E1-2091-4789-978B-FAA05F259260"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("129FC1E1-2091-4789-978B-FAA05F259260"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDaqData
     {
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     using System;
 
-    [Guid("FC698CE1-0973-498A-AA6B-2F82830BE3A6"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("FC698CE1-0973-498A-AA6B-2F82830BE3A6"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDaqGroup : System.Collections.IEnumerable
     {
         [DispId(0xc9)]

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, TypeLibType((short) 0x1040), Guid("45BE650B-1F90-46BF-BC65-853F09A0A241")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("45BE650B-1F90-46BF-BC65-853F09A0A241")]
 	public interface IData
 	{
 		[DispId(0xC9)]

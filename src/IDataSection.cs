@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, Guid("7515B878-6B71-4020-BFF3-B880451E163B"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("7515B878-6B71-4020-BFF3-B880451E163B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDataSection
 	{
 		[DispId(0xC9), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, Guid("9289B1AC-5753-4D6B-B8D6-9E986194875C"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("9289B1AC-5753-4D6B-B8D6-9E986194875C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDataSections : IEnumerable
 	{
 		[DispId(0xC9)]

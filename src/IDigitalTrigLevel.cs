@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, Guid("C58C7B68-E2F7-478A-ACF7-11B8D6A16509"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("C58C7B68-E2F7-478A-ACF7-11B8D6A16509"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDigitalTrigLevel
 	{
 		[DispId(0xC9)]

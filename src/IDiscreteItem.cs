@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, TypeLibType((short) 0x1040), Guid("04242CBE-CF38-4A86-B54B-D78A9B64E0FB")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("04242CBE-CF38-4A86-B54B-D78A9B64E0FB")]
 	public interface IDiscreteItem
 	{
 		[DispId(0xC9)]

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[Guid("53330BBC-6B11-4805-8C41-48B13047DC42"), ComImport, TypeLibType((short) 0x1040)]
+	[Guid("53330BBC-6B11-4805-8C41-48B13047DC42"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDiscreteList : IEnumerable
 	{
 		[DispId(0xC9)]

@@ -5,7 +5,7 @@ namespace ObneTro {
 
     [ComImport]
     [Guid("E224AECC-B2F3-42EE-A7C1-4650D1A5D740")]
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDisplayFrameTemplate {
         [DispId(0xc9)]
         string GroupName { [DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0xc9)] [param: MarshalAs(UnmanagedType.BStr)] [param: In] set; }

@@ -5,7 +5,7 @@ namespace ObneTro {
 
     [ComImport]
     [Guid("2AF787A0-CF72-41A2-A0C9-D8DC56676387")]
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDisplayFrameTemplates : IEnumerable {
         [DispId(0xc9)]
         int Count { [DispId(0xc9)] get; }

@@ -5,7 +5,7 @@ namespace ObneTro {
 
     [ComImport]
     [Guid("96A73A79-B803-4331-9204-B28708F0811B")]
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDisplayTemplate {
         [DispId(0xc9)]
         IDisplayFrameTemplates DisplayFrameTemplates { [DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -4,7 +4,7 @@ namespace ObneTro {
     using System.Runtime.InteropServices;
 
     [ComImport]
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("83BA9C2D-F71F-476F-AB58-27B80328D73C")]
     public interface IDwXMLDocument {
         [DispId(0xc9)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("74E73F54-F623-4271-8071-D3E715B9EF70")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IInputGroup
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("185EB8A2-805F-4B63-A1FC-BBEE49A69337")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IInputGroups : IEnumerable
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [ComImport]
   [Guid("A1114DAA-8D7F-4809-92F9-D6C1DCBF5D81")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ILoadEngine
   {
     [DispId(201)]

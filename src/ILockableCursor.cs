@@ -7,7 +7,7 @@ namespace ObneTro
 
   [ComImport]
   [Guid("4E5157C0-CB61-4A6E-8183-E4D747568C21")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ILockableCursor
   {
     [DispId(201)]

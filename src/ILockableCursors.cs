@@ -7,7 +7,7 @@ namespace ObneTro
 
   [ComImport]
   [Guid("B2EDE09D-D64B-4EF2-AEFD-6945A76DFAC4")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ILockableCursors : IEnumerable
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("254BF4B3-CF9C-49A3-8F75-7CE35EF01A5D")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMasterClock
   {
     [DispId(201)]

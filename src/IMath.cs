@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("6F188A41-AD92-4380-B560-02A07DDA1339")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMath : IEnumerable
   {
     [DispId(201)]

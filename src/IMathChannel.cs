@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("0C418A3E-CDF3-4F89-B28B-8D63ACA8398F")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathChannel
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("9B3FF991-2D72-4474-A82D-2464D071A715")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathContext
   {
     [DispId(201)]

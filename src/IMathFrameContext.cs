@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("14C2577B-0281-475A-9302-394D1FA1B473")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathFrameContext
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("5DB01F14-C1EC-4B60-A258-5945B09EB818")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathItem
   {
     [DispId(201)]

@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("83054C30-0F5B-433D-9863-E521C5CA254B")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathItem2
   {
     [DispId(201)]

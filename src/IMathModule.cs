@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("E17A04BA-E047-4896-892E-A8937CC290B6")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathModule : IMathItem
   {
     [DispId(201)]

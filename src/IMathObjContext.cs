@@ -7,7 +7,7 @@ namespace ObneTro
 
   [Guid("41315ABF-26AA-44B6-A758-C45C3C685997")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IMathObjContext : IMathItem
   {
     [DispId(201)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ObneTro
 {
 	[Guid("B5FF31AC-F12B-4C28-ADCE-14874043C10A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMathObject : System.Collections.IEnumerable
 	{

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ObneTro
 {
 	[Guid("DA7BD5DC-C815-4471-ADA6-8B7BE9126E1F")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IModule
 	{

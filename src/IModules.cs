@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ObneTro
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("B37A70CB-5B08-490A-AE57-3D75F1C59B1C")]
 	[ComImport]
 	public interface IModules : System.Collections.IEnumerable

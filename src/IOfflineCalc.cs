@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ObneTro
 {
 	[Guid("6D30B59F-0060-40DB-B6B2-7F87465CE3B7")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IOfflineCalc
 	{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ObneTro
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("97FF1354-FD61-4339-94C9-B36691410C4E")]
 	[ComImport]
 	public interface IPadData

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ObneTro
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("B1E6CC98-E25D-4345-AB33-178874EF5E3A")]
 	[ComImport]
 	public interface IPermission

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ObneTro
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("F095A7A6-C7CC-4492-A4F1-25596B54C673")]
 	[ComImport]
 	public interface IPlugin

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ObneTro
 {
 	[Guid("B06829E7-7AFC-4921-B530-6ECBE286C905")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IPlugin2
 	{

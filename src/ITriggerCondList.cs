@@ -8,7 +8,7 @@ namespace ObneTro
 
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("2CA6FA4F-0E5C-4B4E-9E8F-E241BE14E622")]
     public interface ITriggerCondList : System.Collections.IEnumerable
     {

@@ -5,7 +5,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D9D2402A-73A9-47C3-A121-951A7EFE4FCF")]
     public interface IVCContext
     {

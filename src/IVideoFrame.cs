@@ -5,7 +5,7 @@ namespace ObneTro
     using System.Runtime.InteropServices;
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("999F8E10-EC80-4D2A-A785-C1FD3CB87F22")]
     public interface IVideoFrame
     {

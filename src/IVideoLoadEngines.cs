@@ -8,7 +8,7 @@ namespace ObneTro
 
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("87D35B4C-8FA5-4080-9CDE-AC49CADA92C5")]
     public interface IVideoLoadEngines : System.Collections.IEnumerable
     {

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace ObneTro
 {
-	[ComImport, InterfaceType((short) 1), Guid("5C45F430-EE53-49DC-935B-36314A52D438"), TypeLibType((short) 0x100)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("5C45F430-EE53-49DC-935B-36314A52D438"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IZalrarioPlugin
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

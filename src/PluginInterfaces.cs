@@ -5,7 +5,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("99EDF4C9-4784-4A66-A1CA-2E395EC319D6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPlugin3 : IPlugin2 {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -132,7 +132,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BEA4A4FB-010A-4D58-9140-729783ED0F99")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPlugin4 {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -141,7 +141,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E39D43BC-BFB8-4D48-AF5B-53EBA55C8817")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPluginChannel {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -218,7 +218,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E3638E01-ED8E-40C4-BAAC-D00B5B023EA7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPluginChannelXMLHelper {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -237,7 +237,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("21B73CC2-AC60-4BAB-BEF0-FA4453894EEF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPluginGroup : IChannelGroup {
         
         [System.Runtime.InteropServices.DispIdAttribute(401)]
@@ -248,7 +248,7 @@ namespace ObneTro {
         [System.Runtime.InteropServices.DispIdAttribute(0)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IChannel this[[System.Runtime.InteropServices.InAttribute()] int Index] {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             get;
         }
         
@@ -310,7 +310,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("20627EB4-D51B-4267-A6CB-8C86112E7502")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPluginLicense {
 
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -329,7 +329,7 @@ namespace ObneTro {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("06ED52B2-5A28-4564-99CE-10ED7A82F933")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPluginLicense2 : IPluginLicense {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
