@@ -51,7 +51,7 @@ public class AppEventsTests
             (s => s.OnTriggerStop(4, 5, 6.5), "OnTriggerStop 4 5 6.5"),
             (s => s.OnAlarm(3, true), "OnAlarm 3 True"),
             (s => s.OnExit(), "OnExit"),
-            (s => s.OnEvent((EventReason)2, "param"), $"OnEvent {(EventReason)2} param"),
+            (s => s.OnEvent(EventReason.erStopStoring, "param"), "OnEvent erStopStoring param"),
             (s => s.OnDataLost(), "OnDataLost"),
             (s => s.OnGetTime(ref lo, ref hi), "OnGetTime 7 8"),
             (s => s.OnMessageBox("text", "caption", 4, ref result), "OnMessageBox text caption 4 9"),
